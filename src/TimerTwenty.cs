@@ -1,0 +1,46 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Stand-alone countdown display. Update only redraws and clamps; the time is lowered only when
+/// startTimer is called, once per call.
+/// </summary>
+public class TimerTwenty : MonoBehaviour {
+
+	
+	[SerializeField]
+	public Text CountDownTwenty;
+
+	public float timeLeftTwenty = 20.0f;
+	// Use this for initialization
+	void Start () {
+
+		UpdateTimerText();
+		
+	}
+	public void startTimer(){
+		
+		timeLeftTwenty -= Time.deltaTime;
+
+	}
+	// Update is called once per frame
+	void Update () {
+		
+		UpdateTimerText();
+		
+		// Clamps to zero, but the next Update redraws "0" over the Times Up text.
+		if(timeLeftTwenty < 0)
+		{
+			timeLeftTwenty = 0.00f;
+			CountDownTwenty.text = ("Times Up!");
+			
+		}
+
+	}
+	
+	
+	public void UpdateTimerText(){
+		CountDownTwenty.text = Mathf.RoundToInt(timeLeftTwenty).ToString();
+		
+	}
+}
