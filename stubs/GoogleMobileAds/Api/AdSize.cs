@@ -1,0 +1,18 @@
+// Stands in for the ads SDK's AdSize: a banner's width and height.
+namespace GoogleMobileAds.Api
+{
+	public class AdSize
+	{
+		public static readonly AdSize Banner = new AdSize (320, 50);
+
+		public AdSize (int width, int height)
+		{
+			Width = width;
+			Height = height;
+		}
+
+		public int Width { get; private set; }
+
+		public int Height { get; private set; }
+	}
+}
