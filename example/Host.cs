@@ -171,7 +171,7 @@ public class Host
 	}
 
 	/// <summary>
-	/// What the screen shows: each object shown or hidden, its Text, its CanvasGroup, its sounds playing.
+	/// What the screen shows: each object shown or hidden, its Text, its CanvasGroup, the sounds it has played.
 	/// </summary>
 	static List<(GameObject item, string what, string value)> State ()
 	{
@@ -186,10 +186,9 @@ public class Host
 				state.Add ((item, "alpha", "alpha " + group.alpha.ToString ("0.###", CultureInfo.InvariantCulture)));
 				state.Add ((item, "interactable", group.interactable ? "interactable" : "not interactable"));
 			}
-			AudioSource[] sounds = item.GetComponents<AudioSource> ();
+			AudioClip[] sounds = item.GetComponents<AudioSource> ().SelectMany (source => source.played).ToArray ();
 			for (int i = 0; i < sounds.Length; i++)
-				if (sounds[i].isPlaying)
-					state.Add ((item, "sound " + i, "sound \"" + sounds[i].clip.name + "\""));
+				state.Add ((item, "sound " + i, "sound \"" + sounds[i].name + "\""));
 		}
 		return state;
 	}

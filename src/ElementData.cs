@@ -328,7 +328,7 @@ public class ElementData : MonoBehaviour
     public void Krypton()
     {
         Name.text = "Name: Krypton";
-        AtomicNumber.text = "Atomic Weight: 84.798";
+        AtomicNumber.text = "Atomic Weight: 83.798";
         Group.text = "Category: Nobel Gas";
         number.text = "036";
     }
@@ -336,7 +336,7 @@ public class ElementData : MonoBehaviour
     public void Rubidium()
     {
         Name.text = "Name: Rubidium";
-        AtomicNumber.text = "Atomic Weight: 84.468";
+        AtomicNumber.text = "Atomic Weight: 85.468";
         Group.text = "Category: Alkali Metal";
         number.text = "037";
     }

@@ -106,28 +106,31 @@ public class FirstTwenty : MonoBehaviour {
 		correct.text = "Final Item";
 	}
 	/// <summary>
-	/// Each call adds a new AudioSource to this object and none is removed, so repeated taps keep
-	/// adding components.
+	/// The sounds share this object's one AudioSource, added on the first call; PlayOneShot lets
+	/// them overlap.
 	/// </summary>
 	public void playClick(){
 		
-			var aud = gameObject.AddComponent<AudioSource>();
+			var aud = GetComponent<AudioSource>();
+			if(aud == null) aud = gameObject.AddComponent<AudioSource>();
 			aud.clip = Resources.Load("Hit2")as AudioClip;
-			aud.Play ();
+			aud.PlayOneShot (aud.clip);
 
 	}
 	public void playStart(){
 
-			var aud = gameObject.AddComponent<AudioSource>();
+			var aud = GetComponent<AudioSource>();
+			if(aud == null) aud = gameObject.AddComponent<AudioSource>();
 			aud.clip = Resources.Load("Hyper Speed Transition")as AudioClip;
-			aud.Play ();
+			aud.PlayOneShot (aud.clip);
 
 	}
 	public void playCanvasButton(){
 
-			var aud = gameObject.AddComponent<AudioSource>();
+			var aud = GetComponent<AudioSource>();
+			if(aud == null) aud = gameObject.AddComponent<AudioSource>();
 			aud.clip = Resources.Load("Proton Cannon Fire 3")as AudioClip;
-			aud.Play ();
+			aud.PlayOneShot (aud.clip);
 
 	}
 	/// <summary>
@@ -135,7 +138,8 @@ public class FirstTwenty : MonoBehaviour {
 	/// </summary>
 	public void timeOutSound(){
 
-			var aud = gameObject.AddComponent<AudioSource>();
+			var aud = GetComponent<AudioSource>();
+			if(aud == null) aud = gameObject.AddComponent<AudioSource>();
 			aud.clip = Resources.Load("Tonal Mech Gear 3")as AudioClip;
 			// PlayOneShot with volume scale 2 plays the clip at twice the source volume.
 			aud.PlayOneShot (aud.clip,2);

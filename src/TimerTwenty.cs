@@ -28,8 +28,8 @@ public class TimerTwenty : MonoBehaviour {
 		
 		UpdateTimerText();
 		
-		// Clamps to zero, but the next Update redraws "0" over the Times Up text.
-		if(timeLeftTwenty < 0)
+		// Clamps to zero, and at zero each Update draws the Times Up text again over the "0".
+		if(timeLeftTwenty <= 0)
 		{
 			timeLeftTwenty = 0.00f;
 			CountDownTwenty.text = ("Times Up!");

@@ -81,21 +81,24 @@ public class fullTable : MonoBehaviour {
 	}
 	public void playClick(){
 
-		var aud = gameObject.AddComponent<AudioSource>();
+		var aud = GetComponent<AudioSource>();
+		if(aud == null) aud = gameObject.AddComponent<AudioSource>();
 		aud.clip = Resources.Load("Hit2")as AudioClip;
-		aud.Play ();
+		aud.PlayOneShot (aud.clip);
 
 	}
 	public void playStart(){
 
-		var aud = gameObject.AddComponent<AudioSource>();
+		var aud = GetComponent<AudioSource>();
+		if(aud == null) aud = gameObject.AddComponent<AudioSource>();
 		aud.clip = Resources.Load("Hyper Speed Transition")as AudioClip;
-		aud.Play ();
+		aud.PlayOneShot (aud.clip);
 
 	}
 	public void timeOutSound(){
 		
-		var aud = gameObject.AddComponent<AudioSource>();
+		var aud = GetComponent<AudioSource>();
+		if(aud == null) aud = gameObject.AddComponent<AudioSource>();
 		aud.clip = Resources.Load("Tonal Mech Gear 3")as AudioClip;
 		aud.PlayOneShot (aud.clip,2);
 		playing = false;

@@ -3,13 +3,14 @@ using UnityEngine;
 public class soundClick : MonoBehaviour {
 
 	/// <summary>
-	/// Adds a new AudioSource on every click and plays the hit clip.
+	/// Plays the hit clip on this object's AudioSource, added on the first click.
 	/// </summary>
 	public void playClick(){
 		
-		var aud = gameObject.AddComponent<AudioSource>();
+		var aud = GetComponent<AudioSource>();
+		if(aud == null) aud = gameObject.AddComponent<AudioSource>();
 		aud.clip = Resources.Load("Hit2")as AudioClip;
-		aud.Play ();
+		aud.PlayOneShot (aud.clip);
 		
 	}
 }

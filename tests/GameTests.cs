@@ -15,6 +15,10 @@ public class GameTests : Play
 		Assert.Equal (new[] { "Name: Hydrogen", "Atomic Weight: 1.008", "Category: Non-Metal", "001" }, panel.Select (Text));
 		Run ("ElementData.Lawrencium");
 		Assert.Equal (new[] { "Name: Lawrencium", "Atomic Weight: [262]", "Category: Actinide Series", "103" }, panel.Select (Text));
+		Run ("ElementData.Krypton");
+		Assert.Equal ("Atomic Weight: 83.798", Text ("AtomicNumber"));
+		Run ("ElementData.Rubidium");
+		Assert.Equal ("Atomic Weight: 85.468", Text ("AtomicNumber"));
 	}
 
 	[Fact]

@@ -42,7 +42,7 @@ public abstract class Play
 
 	protected static string[] Sounds (string name)
 	{
-		return Host.Find (name).GetComponents<AudioSource> ().Where (sound => sound.isPlaying).Select (sound => sound.clip.name).ToArray ();
+		return Host.Find (name).GetComponents<AudioSource> ().SelectMany (source => source.played).Select (clip => clip.name).ToArray ();
 	}
 
 	protected static T Component<T> () where T : Object

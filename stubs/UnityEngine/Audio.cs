@@ -1,5 +1,6 @@
 // Stands in for the Unity engine: sounds, and the panels' CanvasGroup. Nothing is heard or drawn.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -11,16 +12,20 @@ namespace UnityEngine
 	{
 		public AudioClip clip { get; set; }
 
-		public bool isPlaying { get; private set; }
+		/// <summary>
+		/// Not Unity's own: the clips this source was asked to play, in order.
+		/// </summary>
+		public List<AudioClip> played { get; } = new List<AudioClip> ();
 
 		public void Play ()
 		{
-			isPlaying = clip != null;
+			PlayOneShot (clip);
 		}
 
-		public void PlayOneShot (AudioClip clip, float volumeScale)
+		public void PlayOneShot (AudioClip clip, float volumeScale = 1)
 		{
-			isPlaying = clip != null;
+			if (clip != null)
+				played.Add (clip);
 		}
 	}
 
