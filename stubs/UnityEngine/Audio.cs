@@ -17,11 +17,6 @@ namespace UnityEngine
 		/// </summary>
 		public List<AudioClip> played { get; } = new List<AudioClip> ();
 
-		public void Play ()
-		{
-			PlayOneShot (clip);
-		}
-
 		public void PlayOneShot (AudioClip clip, float volumeScale = 1)
 		{
 			if (clip != null)
