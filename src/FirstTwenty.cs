@@ -460,9 +460,9 @@ public class FirstTwenty : MonoBehaviour {
 	/// </summary>
 	public void btnWaterOnClick(){
 
-		var CT = EventSystem.current.currentSelectedGameObject.name;
+		var tileName = EventSystem.current.currentSelectedGameObject.name;
 
-		if(clue.text == CT){
+		if(clue.text == tileName){
 			
 			// The next clue is drawn before the counter is raised, so on the last correct answer
 			// the list is already empty and the Welldone branch of StartButton runs.
@@ -502,9 +502,9 @@ public class FirstTwenty : MonoBehaviour {
 	/// </summary>
 	public void btnTMetalClick(){
 
-		var CT = EventSystem.current.currentSelectedGameObject.name;
+		var tileName = EventSystem.current.currentSelectedGameObject.name;
 		
-		if(clue.text == CT){
+		if(clue.text == tileName){
 			
 			transMStart();
 			counter +=1;
@@ -535,9 +535,9 @@ public class FirstTwenty : MonoBehaviour {
 
 	public void rightSideClick(){
 		
-		var CT = EventSystem.current.currentSelectedGameObject.name;
+		var tileName = EventSystem.current.currentSelectedGameObject.name;
 		
-		if(clue.text == CT){
+		if(clue.text == tileName){
 			
 			rightSideStart();
 			counter +=1;
@@ -568,9 +568,9 @@ public class FirstTwenty : MonoBehaviour {
 	
 	public void bottomClick(){
 		
-		var CT = EventSystem.current.currentSelectedGameObject.name;
+		var tileName = EventSystem.current.currentSelectedGameObject.name;
 		
-		if(clue.text == CT){
+		if(clue.text == tileName){
 			
 			bottomStart();
 			counter +=1;

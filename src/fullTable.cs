@@ -147,10 +147,10 @@ public class fullTable : MonoBehaviour {
 
 	public void btnFulClick(){
 
-		var CT = EventSystem.current.currentSelectedGameObject.name;
+		var tileName = EventSystem.current.currentSelectedGameObject.name;
 
 		// The tile's GameObject name must match the clue text exactly.
-		if(clue.text == CT){
+		if(clue.text == tileName){
 
 			fulTableStart();
 			counter +=1;
